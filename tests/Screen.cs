@@ -1,0 +1,91 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Ice.Lib.Framework;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace UseTaxProcess.Tests
+{
+    /// <summary>
+    /// The Use Tax Process screen started as the example starts it, on a copy of the sample data.
+    /// </summary>
+    public sealed class Screen : IDisposable
+    {
+        public Screen(object launchOptions = null, string dataFile = null)
+        {
+            this.DataFile = dataFile ?? Path.Combine(Path.GetTempPath(), "usetax-" + Guid.NewGuid().ToString("N") + ".xml");
+            if (dataFile == null)
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UseTaxSample.xml"), this.DataFile);
+            }
+            this.Launch = new Ice.Lib.App.Launch();
+            this.Launch.Session = new Ice.Core.Session("tester", "MAIN", this.DataFile);
+            this.Launch.LaunchFormOptions = launchOptions;
+            this.Form = this.Launch.StartProcess();
+            Application.DoEvents();
+        }
+
+        public string DataFile { get; private set; }
+
+        public Ice.Lib.App.Launch Launch { get; private set; }
+
+        public EpiBaseForm Form { get; private set; }
+
+        public T Find<T>(string name) where T : Control
+        {
+            return (T)Descendants(this.Form).Single(control => control.Name == name);
+        }
+
+        public ToolStripItem Tool(string key)
+        {
+            return this.Form.Controls.OfType<ToolStrip>().SelectMany(strip => Items(strip.Items)).First(item => item.Name == key);
+        }
+
+        public void Click(string toolKey)
+        {
+            this.Tool(toolKey).PerformClick();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            if (!this.Form.IsDisposed)
+            {
+                this.Form.Close();
+            }
+            Application.DoEvents();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                yield return control;
+                foreach (Control child in Descendants(control))
+                {
+                    yield return child;
+                }
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;
+                if (dropDown != null)
+                {
+                    foreach (ToolStripItem child in Items(dropDown.DropDownItems))
+                    {
+                        yield return child;
+                    }
+                }
+            }
+        }
+    }
+}
