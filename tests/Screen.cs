@@ -51,6 +51,52 @@ namespace UseTaxProcess.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Runs the action on the next modal dialog that opens (a search, the file dialog), as the
+        /// user would answer it.
+        /// </summary>
+        public void OnDialog(Action<Form> answer)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal);
+                if (dialog != null)
+                {
+                    timer.Dispose();
+                    answer(dialog);
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Picks the rows of the open search dialog whose column has one of the values, then OK.
+        /// </summary>
+        public static void Pick(Form dialog, string column, params string[] values)
+        {
+            DataGridView grid = Descendants(dialog).OfType<DataGridView>().Single();
+            grid.ClearSelection();
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                row.Selected = values.Contains(Convert.ToString(row.Cells[column].Value));
+            }
+            Descendants(dialog).OfType<Button>().Single(button => button.Name == "btnOK").PerformClick();
+        }
+
+        /// <summary>
+        /// Types the text into the editor and leaves it, as the user would.
+        /// </summary>
+        public void Type(string editorName, string text)
+        {
+            Control editor = this.Find<Control>(editorName);
+            editor.Focus();
+            editor.Text = text;
+            this.Form.ValidateChildren();
+            Application.DoEvents();
+        }
+
         public void Dispose()
         {
             if (!this.Form.IsDisposed)

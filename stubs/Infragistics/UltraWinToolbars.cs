@@ -264,8 +264,16 @@ namespace Infragistics.Win.UltraWinToolbars
         }
     }
 
+    /// <summary>
+    /// The manager puts its strips on the form itself, so the dock areas stay empty and hidden.
+    /// </summary>
     public class UltraToolbarsDockArea : Control
     {
+        public UltraToolbarsDockArea()
+        {
+            this.Visible = false;
+        }
+
         public DockedPosition DockedPosition { get; set; }
 
         public UltraToolbarsManager ToolbarsManager { get; set; }
