@@ -106,7 +106,7 @@ namespace UseTaxProcess.Tests
             Application.DoEvents();
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        public static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
         {
             foreach (Control control in parent.Controls)
             {
