@@ -55,7 +55,7 @@ namespace UseTaxProcess.Tests
         /// Runs the action on the next modal dialog that opens (a search, the file dialog), as the
         /// user would answer it.
         /// </summary>
-        public void OnDialog(Action<Form> answer)
+        public IDisposable OnDialog(Action<Form> answer)
         {
             Timer timer = new Timer();
             timer.Interval = 50;
@@ -69,6 +69,7 @@ namespace UseTaxProcess.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>
