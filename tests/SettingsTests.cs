@@ -54,6 +54,18 @@ namespace UseTaxProcess.Tests
         }
 
         [Fact]
+        public void DefaultsReloadInvoicesOfTwoVendors()
+        {
+            using (Screen screen = new Screen())
+            {
+                InvoiceFilterTests.PickInvoices(screen, "INV-1002", "B-200");
+                screen.Click("DefSaveTool");
+                screen.Click("DefGetTool");
+                Assert.Equal(new[] { "B-200", "INV-1002" }, Rows(screen, "grdInvoices", "InvoiceNum"));
+            }
+        }
+
+        [Fact]
         public void ProcessTaskIsSavedAndReopensTheScreen()
         {
             string dataFile;
