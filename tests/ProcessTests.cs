@@ -78,6 +78,9 @@ namespace UseTaxProcess.Tests
                 screen.Click("SubmitTool");
             }
             Assert.Equal(4, File.ReadAllLines(log).Length);
+            DataSet data = new DataSet();
+            data.ReadXml(dataFile, XmlReadMode.ReadSchema);
+            Assert.Equal("Erp.UIProc.UseTaxProcess", data.Tables["AgentTask"].Rows[0]["ProgramName"]);
 
             ReportArgs task = new ReportArgs();
             task.agentID = "SystemTaskAgent";

@@ -242,7 +242,7 @@ public  class UseTaxProcessAdapter
         try
 		{
             // The last argument names the program recorded with the scheduled task.
-            procBO.SubmitToAgent(procData, agentID, angetSchedNum, agentTaskNum, "Erp.UI.ETCAddrValEntry");
+            procBO.SubmitToAgent(procData, agentID, angetSchedNum, agentTaskNum, "Erp.UIProc.UseTaxProcess");
 		}
 		catch
 		{
