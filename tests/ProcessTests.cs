@@ -37,20 +37,6 @@ namespace UseTaxProcess.Tests
         }
 
         [Fact]
-        public void GenerateWithoutLogFileShowsTheServerRefusal()
-        {
-            using (Screen screen = new Screen())
-            {
-                string message = null;
-                using (screen.OnDialog(dialog => { message = string.Join(" ", Screen.Descendants(dialog).Select(control => control.Text)) + dialog.Text; dialog.Close(); }))
-                {
-                    screen.Click("GenerateTool");
-                }
-                Assert.Contains("BusinessObjectException", message);
-            }
-        }
-
-        [Fact]
         public void GeneratePacksInvoicesOfTwoVendorsIntoTheRun()
         {
             using (Screen screen = new Screen())

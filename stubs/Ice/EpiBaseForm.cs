@@ -187,14 +187,16 @@ namespace Ice.Lib.Framework
         {
             grid.DataMember = string.Empty;
             grid.DataSource = view.dataView;
-            grid.CurrentCellChanged += delegate
+            EventHandler use = delegate
             {
                 if (grid.CurrentCell != null)
                 {
                     view.Row = grid.CurrentCell.RowIndex;
-                    this.trans.LastView = view;
                 }
+                this.trans.LastView = view;
             };
+            grid.Enter += use;
+            grid.CurrentCellChanged += use;
             this.trans.RegisterControl(grid.EpiBinding, grid);
         }
 
