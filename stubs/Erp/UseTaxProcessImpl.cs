@@ -196,7 +196,8 @@ namespace Erp.Proxy.Proc
                 {
                     continue;
                 }
-                if (vendorID.Length > 0 && (vendor == null || (string)vendor["VendorID"] != vendorID))
+                // Vendor IDs match without regard to case, as the vendor lookup matches them.
+                if (vendorID.Length > 0 && (vendor == null || !string.Equals((string)vendor["VendorID"], vendorID, StringComparison.OrdinalIgnoreCase)))
                 {
                     continue;
                 }
