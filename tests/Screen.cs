@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -22,16 +21,14 @@ namespace UseTaxProcess.Tests
             {
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UseTaxSample.xml"), this.DataFile);
             }
-            this.Launch = new Ice.Lib.App.Launch();
-            this.Launch.Session = new Ice.Core.Session("tester", "MAIN", this.DataFile);
-            this.Launch.LaunchFormOptions = launchOptions;
-            this.Form = this.Launch.StartProcess();
+            Ice.Lib.App.Launch launch = new Ice.Lib.App.Launch();
+            launch.Session = new Ice.Core.Session("tester", "MAIN", this.DataFile);
+            launch.LaunchFormOptions = launchOptions;
+            this.Form = launch.StartProcess();
             Application.DoEvents();
         }
 
         public string DataFile { get; private set; }
-
-        public Ice.Lib.App.Launch Launch { get; private set; }
 
         public EpiBaseForm Form { get; private set; }
 
