@@ -26,8 +26,8 @@ namespace Erp.Proxy
         }
 
         /// <summary>
-        /// A copy of the rows of a table that pass the where clause (all rows when it is empty), in a
-        /// table named resultName.
+        /// A copy of the session company's rows of a table that pass the where clause (all of them when
+        /// it is empty), in a table named resultName.
         /// </summary>
         public static DataTable Select(Ice.Core.Session session, string tableName, string whereClause, string resultName)
         {
@@ -36,7 +36,10 @@ namespace Erp.Proxy
             result.TableName = resultName;
             foreach (DataRow row in source.Select(whereClause))
             {
-                result.ImportRow(row);
+                if ((string)row["Company"] == session.CompanyID)
+                {
+                    result.ImportRow(row);
+                }
             }
             return result;
         }

@@ -1,7 +1,7 @@
 // Replacement for the Infragistics grid and combo (Infragistics.Win.UltraWinGrid), built on the
 // Windows Forms DataGridView and ComboBox. Only what the screen's files use: the grid shows the
-// rows it is bound to, hides the columns its layout marks hidden, and raises the delete events
-// for the Delete key; the layout's other designer settings are plain properties.
+// rows it is bound to, hides the columns its layout marks hidden, makes a row whose selector is
+// clicked the active row, and raises the delete events for the Delete key; the layout's other designer settings are plain properties.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -172,6 +172,19 @@ namespace Infragistics.Win.UltraWinGrid
                         this.Columns[column.Key].Visible = false;
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// Clicking a row's selector makes that row the active row.
+        /// </summary>
+        protected override void OnRowHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnRowHeaderMouseClick(e);
+            DataGridViewColumn column = this.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+            if (e.RowIndex >= 0 && column != null)
+            {
+                this.CurrentCell = this.Rows[e.RowIndex].Cells[column.Index];
             }
         }
 
