@@ -1,7 +1,8 @@
 // Replacement for the Infragistics grid and combo (Infragistics.Win.UltraWinGrid), built on the
 // Windows Forms DataGridView and ComboBox. Only what the screen's files use: the grid shows the
 // rows it is bound to, hides the columns its layout marks hidden, makes a row whose selector is
-// clicked the active row, and raises the delete events for the Delete key; the layout's other designer settings are plain properties.
+// clicked the active row, and raises the delete events for the Delete key; the layout's other
+// designer settings are plain properties.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -178,13 +179,20 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>
         /// Clicking a row's selector makes that row the active row.
         /// </summary>
-        protected override void OnRowHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        protected override void OnMouseDown(MouseEventArgs e)
         {
-            base.OnRowHeaderMouseClick(e);
-            DataGridViewColumn column = this.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-            if (e.RowIndex >= 0 && column != null)
+            base.OnMouseDown(e);
+            DataGridView.HitTestInfo hit = this.HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0)
             {
-                this.CurrentCell = this.Rows[e.RowIndex].Cells[column.Index];
+                foreach (DataGridViewCell cell in this.Rows[hit.RowIndex].Cells)
+                {
+                    if (cell.Visible)
+                    {
+                        this.CurrentCell = cell;
+                        break;
+                    }
+                }
             }
         }
 
