@@ -77,6 +77,14 @@ namespace UseTaxProcess.Tests
                 Assert.Equal("CEDAR", screen.Find<TextBox>("txtVendorId").Text);
                 Assert.Equal(log, screen.Find<TextBox>("txtLogFileName").Text);
             }
+
+            // A fresh adapter, whose parameter table is still empty, takes the task's parameters too.
+            Ice.Lib.App.Launch launch = new Ice.Lib.App.Launch();
+            launch.Session = new Ice.Core.Session("tester", "MAIN", dataFile);
+            Erp.Adapters.UseTaxProcessAdapter adapter = new Erp.Adapters.UseTaxProcessAdapter(launch);
+            adapter.BOConnect();
+            Assert.True(adapter.GetParamsFromAgent("SystemTaskAgent", 0, 1));
+            Assert.Equal("CEDAR", adapter.ReportData.UseTaxProcessParam.Rows[0]["VendorID"]);
         }
     }
 }

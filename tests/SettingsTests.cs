@@ -54,14 +54,14 @@ namespace UseTaxProcess.Tests
         }
 
         [Fact]
-        public void DefaultsReloadInvoicesOfTwoVendors()
+        public void DefaultsReloadThePostedInvoicesOfSeveralVendors()
         {
             using (Screen screen = new Screen())
             {
-                InvoiceFilterTests.PickInvoices(screen, "INV-1002", "B-200");
+                InvoiceFilterTests.PickInvoices(screen, "INV-1002", "B-201", "C-3001");
                 screen.Click("DefSaveTool");
                 screen.Click("DefGetTool");
-                Assert.Equal(new[] { "B-200", "INV-1002" }, Rows(screen, "grdInvoices", "InvoiceNum"));
+                Assert.Equal(new[] { "C-3001", "INV-1002" }, Rows(screen, "grdInvoices", "InvoiceNum"));
             }
         }
 

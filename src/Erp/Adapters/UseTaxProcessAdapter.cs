@@ -120,9 +120,9 @@ public  class UseTaxProcessAdapter
         try
 		{
             local = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-            // Agent parameters replace the current data only when a parameter row already exists;
-            // with an empty table the result is discarded.
-            if (procData.UseTaxProcessParam.Count > 0)
+            // Agent parameters replace the current data whenever the task returned a parameter row,
+            // also when the adapter's own table is still empty.
+            if (local.UseTaxProcessParam.Count > 0)
             {
                 procData.Clear();
                 procData.Merge(local, false, MissingSchemaAction.Ignore);

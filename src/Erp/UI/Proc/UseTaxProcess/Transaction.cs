@@ -343,13 +343,14 @@ namespace Erp.UI.Proc.UseTaxProcess
 				{
 					if(tableID.Length > 0)
 					{
-						whereClause = "InvoiceNum = '" + tableID.Replace("'", "''") + " ' AND Posted = true";
+						whereClause = "InvoiceNum = '" + tableID.Replace("'", "''") + "' AND Posted = true";
 					}
 					else
 					{
 						// Reloaded invoices are limited to posted ones, the same as a typed
-						// invoice number.
-						whereClause = buildWhereClause(loadString) + " AND Posted = true";
+						// invoice number. The parentheses hold the whole list, so the test applies
+						// to every invoice-vendor pair, not only the last.
+						whereClause = "(" + buildWhereClause(loadString) + ") AND Posted = true";
 						useLoadString = true;
 					}
                 }
@@ -690,7 +691,7 @@ namespace Erp.UI.Proc.UseTaxProcess
 
 			if(!string.IsNullOrWhiteSpace(vendorList))
 			{
-				LookupVendorID(false, vendorList);
+				LookupVendorID(false, ReportParmsView.dataView[ReportParmsView.Row]["VendorID"].ToString());
 			}
 
 			if(!string.IsNullOrWhiteSpace(invoiceList))

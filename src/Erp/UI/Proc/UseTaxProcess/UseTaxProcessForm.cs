@@ -796,7 +796,7 @@ namespace Erp.UI.Proc.UseTaxProcess
             try
             {
                 // Only the invoice and invoice-line sheets add records. Any other active sheet
-                // does nothing, and any exception here is swallowed.
+                // does nothing, and an error is shown to the user.
                 switch (Ice.Lib.Framework.FormFunctions.GetActiveSheetKey((Ice.Lib.Framework.EpiDockManagerPanel) this.mainPanel1))
                 {
                     case "pnlInvoices":
@@ -813,8 +813,9 @@ namespace Erp.UI.Proc.UseTaxProcess
                         break;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Ice.Lib.ExceptionBox.Show(ex);
             }
         }
 
@@ -842,12 +843,12 @@ namespace Erp.UI.Proc.UseTaxProcess
         {
             try
             {
-                // Errors from the delete are swallowed, so a failed delete leaves the rows as they
-                // were with no message.
+                // A failed delete leaves the rows as they were and shows the error.
                 this.trans.Delete();
             }
-            catch
+            catch (Exception ex)
             {
+                Ice.Lib.ExceptionBox.Show(ex);
             }
         }
 
