@@ -46,20 +46,20 @@ namespace Erp.UI.Proc.UseTaxProcess
             //Do Pretransaction pre-processing(Load settings property to the relative data)
             PreTransactionLoad(this);
 
-			loadEpiDataView(apInvHedList, "APInvHed", (System.Data.DataTable)dsAPInvHedList.APInvHedList, false);
+			loadEpiDataView(apInvHedList, "APInvHed", dsAPInvHedList.APInvHedList, false);
 
 			//Setting the Primary Key
-			setTableKey((System.Data.DataTable)dsAPInvDtlList.APInvDtlList, "InvoiceLine", 0);
-			loadEpiDataView(apInvDtlList, "APInvDtl", (System.Data.DataTable)dsAPInvDtlList.APInvDtlList, false);
-            loadEpiDataView(ReportParmsView, "UseTaxProcessParam", (System.Data.DataTable)adapter.ReportData.UseTaxProcessParam, false);
+			setTableKey(dsAPInvDtlList.APInvDtlList, "InvoiceLine", 0);
+			loadEpiDataView(apInvDtlList, "APInvDtl", dsAPInvDtlList.APInvDtlList, false);
+            loadEpiDataView(ReportParmsView, "UseTaxProcessParam", adapter.ReportData.UseTaxProcessParam, false);
             adapter.BOConnect();
 
-			((System.Data.DataTable)dsAPInvHedList.APInvHedList).ColumnChanging += new System.Data.DataColumnChangeEventHandler(LookupTable_ColumnChanging);
-			((System.Data.DataTable)dsAPInvHedList.APInvHedList).TableNewRow += new System.Data.DataTableNewRowEventHandler(APInvHedList_TableNewRow);
-			((System.Data.DataTable)dsAPInvDtlList.APInvDtlList).ColumnChanging += new System.Data.DataColumnChangeEventHandler(LookupTable_ColumnChanging);
-			((System.Data.DataTable)dsAPInvDtlList.APInvDtlList).TableNewRow += new System.Data.DataTableNewRowEventHandler(APInvDtlList_TableNewRow);
-            ((System.Data.DataTable)adapter.ReportData.UseTaxProcessParam).ColumnChanging += new System.Data.DataColumnChangeEventHandler(LookupTable_ColumnChanging);
-            ((System.Data.DataTable)adapter.ReportData.UseTaxProcessParam).ColumnChanged += new System.Data.DataColumnChangeEventHandler(ReportParms_ColumnChanged);
+			dsAPInvHedList.APInvHedList.ColumnChanging += new System.Data.DataColumnChangeEventHandler(LookupTable_ColumnChanging);
+			dsAPInvHedList.APInvHedList.TableNewRow += new System.Data.DataTableNewRowEventHandler(APInvHedList_TableNewRow);
+			dsAPInvDtlList.APInvDtlList.ColumnChanging += new System.Data.DataColumnChangeEventHandler(LookupTable_ColumnChanging);
+			dsAPInvDtlList.APInvDtlList.TableNewRow += new System.Data.DataTableNewRowEventHandler(APInvDtlList_TableNewRow);
+            adapter.ReportData.UseTaxProcessParam.ColumnChanging += new System.Data.DataColumnChangeEventHandler(LookupTable_ColumnChanging);
+            adapter.ReportData.UseTaxProcessParam.ColumnChanged += new System.Data.DataColumnChangeEventHandler(ReportParms_ColumnChanged);
             // Handlers are attached before new parameters are fetched, so the parameter row is
             // filled with validation and change handling in place.
             GetNewParameters();
@@ -291,7 +291,7 @@ namespace Erp.UI.Proc.UseTaxProcess
 					if (!string.IsNullOrWhiteSpace(whereClause))
 						if (!isMultipleOccurance)
 						{
-							whereClause += " or " + "";
+							whereClause += " or ";
 						}
 						else
 						{ 
@@ -628,10 +628,10 @@ namespace Erp.UI.Proc.UseTaxProcess
                 try
 
                 {
-			((System.Data.DataTable)adapter.ReportData.UseTaxProcessParam).ColumnChanged -= new System.Data.DataColumnChangeEventHandler(ReportParms_ColumnChanged);
-			((System.Data.DataTable)adapter.ReportData.UseTaxProcessParam).ColumnChanging -= new System.Data.DataColumnChangeEventHandler(LookupTable_ColumnChanging);
-			((System.Data.DataTable)dsAPInvDtlList.APInvDtlList).ColumnChanging -= new System.Data.DataColumnChangeEventHandler(LookupTable_ColumnChanging);
-			((System.Data.DataTable)dsAPInvHedList.APInvHedList).ColumnChanging -= new System.Data.DataColumnChangeEventHandler(LookupTable_ColumnChanging);
+			adapter.ReportData.UseTaxProcessParam.ColumnChanged -= new System.Data.DataColumnChangeEventHandler(ReportParms_ColumnChanged);
+			adapter.ReportData.UseTaxProcessParam.ColumnChanging -= new System.Data.DataColumnChangeEventHandler(LookupTable_ColumnChanging);
+			dsAPInvDtlList.APInvDtlList.ColumnChanging -= new System.Data.DataColumnChangeEventHandler(LookupTable_ColumnChanging);
+			dsAPInvHedList.APInvHedList.ColumnChanging -= new System.Data.DataColumnChangeEventHandler(LookupTable_ColumnChanging);
             }
                 catch
                 {

@@ -797,7 +797,7 @@ namespace Erp.UI.Proc.UseTaxProcess
             {
                 // Only the invoice and invoice-line sheets add records. Any other active sheet
                 // does nothing, and an error is shown to the user.
-                switch (Ice.Lib.Framework.FormFunctions.GetActiveSheetKey((Ice.Lib.Framework.EpiDockManagerPanel) this.mainPanel1))
+                switch (Ice.Lib.Framework.FormFunctions.GetActiveSheetKey(this.mainPanel1))
                 {
                     case "pnlInvoices":
                         this.trans.GetNewRecord("APInvHed");
