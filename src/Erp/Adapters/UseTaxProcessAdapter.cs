@@ -68,8 +68,8 @@ public  class UseTaxProcessAdapter
             // sender throws and leaves isConnected false.
             if ((sender as ILaunch) != null && (sender as ILaunch).Session != null)
 			{
-				Session session1 = (Session)(sender as ILaunch).Session;
-                procBO = WCFServiceSupport.CreateImpl<UseTaxProcessImpl>(session1, UseTaxProcessImpl.UriPath);
+				Session session = (Session)(sender as ILaunch).Session;
+                procBO = WCFServiceSupport.CreateImpl<UseTaxProcessImpl>(session, UseTaxProcessImpl.UriPath);
 			}
 			else
 				throw new System.ApplicationException(Ice.Lib.Framework.EpiString.GetString("invalidSender"));

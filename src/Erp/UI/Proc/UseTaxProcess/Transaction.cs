@@ -404,7 +404,7 @@ namespace Erp.UI.Proc.UseTaxProcess
 		{
 			System.Data.DataSet SearchDS;
 			bool found = false;
-			string TableToFill = "";
+			string whereClause = "";
 
 			try
 			{
@@ -414,10 +414,10 @@ namespace Erp.UI.Proc.UseTaxProcess
 					{
 						return true;
 					}
-					TableToFill = "VendorID = '" + tableID.Replace("'", "''") + "'";
+					whereClause = "VendorID = '" + tableID.Replace("'", "''") + "'";
 				}
 
-				SearchDS = SearchFunctions.listLookup(this, "VendorAdapter", ref found, showSearch, TableToFill);
+				SearchDS = SearchFunctions.listLookup(this, "VendorAdapter", ref found, showSearch, whereClause);
                 
 				if (found)
 				{
